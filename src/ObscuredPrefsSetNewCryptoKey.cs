@@ -1,5 +1,3 @@
-using System;
-
 namespace CodeStage.AntiCheat.PlayMaker.Actions
 {
 	[HutongGames.PlayMaker.ActionCategory("PlayerPrefs")]
